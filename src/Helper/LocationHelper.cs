@@ -11,19 +11,18 @@ public static class LocationHelper
     public static bool IsValidGPS(List<GPSSampleDTO> samples, bool isMobile)
     {
         int score = 0;
-        // Fewer than 3 samples counts as suspicious. An empty list throws at the Average call
-        // below.
+        // Fewer than 3 samples counts as suspicious. An empty list is rejected.
         if (samples.Count < 3)
             score++;
         int unique = samples
        .Select(x => $"{x.Latitude:F7}-{x.Longitude:F7}")
        .Distinct()
        .Count();
-        // Mobile flags identical coordinates, since a real phone drifts. For tablets any non-empty
-        // list scores here.
-        if (isMobile ? unique == 1 : unique >= 1)
+        // Identical coordinates score on both, since a real device drifts; a tablet's tolerance
+        // can absorb this one.
+        if (isMobile ? unique == 1 : unique <= 1)
             score++;
-        double avgAccuracy = samples.Average(x => x.Accuracy);
+        double avgAccuracy = samples.Count == 0 ? 0 : samples.Average(x => x.Accuracy);
         // An average accuracy of exactly 0 is treated as not genuine.
         if ((isMobile
           ? avgAccuracy > 100

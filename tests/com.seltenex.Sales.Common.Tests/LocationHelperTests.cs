@@ -27,13 +27,17 @@ public class LocationHelperTests
     [Fact]
     public void Tablet_ToleratesOneIndicator_ButNotTwo()
     {
-        Assert.True(LocationHelper.IsValidGPS(Drifting(3, 10), isMobile: false));
-        Assert.False(LocationHelper.IsValidGPS(Drifting(2, 10), isMobile: false));
+        var identical = Enumerable.Repeat(new GPSSampleDTO { Latitude = -6.9, Longitude = 107.6, Accuracy = 10 }, 3).ToList();
+        Assert.True(LocationHelper.IsValidGPS(identical, isMobile: false));
+        Assert.True(LocationHelper.IsValidGPS(Drifting(2, 10), isMobile: false));
+        Assert.True(LocationHelper.IsValidGPS(Drifting(3, 600), isMobile: false));
+        Assert.False(LocationHelper.IsValidGPS(Drifting(2, 600), isMobile: false));
     }
 
     [Fact]
-    public void EmptyList_Throws()
+    public void EmptyList_IsRejected()
     {
-        Assert.Throws<InvalidOperationException>(() => LocationHelper.IsValidGPS([], isMobile: true));
+        Assert.False(LocationHelper.IsValidGPS([], isMobile: true));
+        Assert.False(LocationHelper.IsValidGPS([], isMobile: false));
     }
 }
