@@ -10,6 +10,9 @@ public class LocationHelperTests
             .Select(i => new GPSSampleDTO { Latitude = -6.9147441 + i * 0.00001, Longitude = 107.6098111 + i * 0.00001, Accuracy = accuracy })
             .ToList();
 
+    private static List<GPSSampleDTO> Identical() =>
+        Enumerable.Repeat(new GPSSampleDTO { Latitude = -6.9, Longitude = 107.6, Accuracy = 10 }, 3).ToList();
+
     [Fact]
     public void Phone_PassesWithDriftingAccurateSamples()
     {
@@ -19,16 +22,14 @@ public class LocationHelperTests
     [Fact]
     public void Phone_FailsOnIdenticalCoordinates_OrZeroAccuracy()
     {
-        var identical = Enumerable.Repeat(new GPSSampleDTO { Latitude = -6.9, Longitude = 107.6, Accuracy = 10 }, 3).ToList();
-        Assert.False(LocationHelper.IsValidGPS(identical, isMobile: true));
+        Assert.False(LocationHelper.IsValidGPS(Identical(), isMobile: true));
         Assert.False(LocationHelper.IsValidGPS(Drifting(3, 0), isMobile: true));
     }
 
     [Fact]
     public void Tablet_ToleratesOneIndicator_ButNotTwo()
     {
-        var identical = Enumerable.Repeat(new GPSSampleDTO { Latitude = -6.9, Longitude = 107.6, Accuracy = 10 }, 3).ToList();
-        Assert.True(LocationHelper.IsValidGPS(identical, isMobile: false));
+        Assert.True(LocationHelper.IsValidGPS(Identical(), isMobile: false));
         Assert.True(LocationHelper.IsValidGPS(Drifting(2, 10), isMobile: false));
         Assert.True(LocationHelper.IsValidGPS(Drifting(3, 600), isMobile: false));
         Assert.False(LocationHelper.IsValidGPS(Drifting(2, 600), isMobile: false));
