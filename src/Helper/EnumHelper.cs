@@ -29,28 +29,28 @@ public static class EnumHelper<T> where T : Enum
     /// come from GetValues, so the lists are safe from that.
     /// </summary>
     public static IEnumerable<(OrderStatus, string)> GetOrderStatusItems() =>
-        Enum.GetValues<OrderStatus>().Cast<OrderStatus>().Select(e =>
+        Enum.GetValues<OrderStatus>().Select(e =>
         (
             e,
             e.GetType().GetMember(e.ToString()).First().GetCustomAttribute<DisplayAttribute>()?.Name ?? e.ToString()
         ));
 
     public static IEnumerable<(CustomerPaymentMethod, string)> GetPaymentItems() =>
-         Enum.GetValues<CustomerPaymentMethod>().Cast<CustomerPaymentMethod>().Select(e =>
+         Enum.GetValues<CustomerPaymentMethod>().Select(e =>
         (
             e,
             e.GetType().GetMember(e.ToString()).First().GetCustomAttribute<DisplayAttribute>()?.Name ?? e.ToString()
         ));
 
     public static IEnumerable<(ReturnStatus, string)> GetReturnItems() =>
-        Enum.GetValues<ReturnStatus>().Cast<ReturnStatus>().Select(e =>
+        Enum.GetValues<ReturnStatus>().Select(e =>
         (
             e,
             e.GetType().GetMember(e.ToString()).First().GetCustomAttribute<DisplayAttribute>()?.Name ?? e.ToString()
         ));
 
     public static IEnumerable<(ReturnType, string)> GetReturnTypeItems() =>
-        Enum.GetValues<ReturnType>().Cast<ReturnType>().Select(e =>
+        Enum.GetValues<ReturnType>().Select(e =>
         (
             e,
             e.GetType().GetMember(e.ToString()).First().GetCustomAttribute<DisplayAttribute>()?.Name ?? e.ToString()
