@@ -20,7 +20,7 @@ public static class LocationHelper
        .Count();
         // Identical coordinates score on both, since a real device drifts; a tablet's tolerance
         // can absorb this one.
-        if (isMobile ? unique == 1 : unique <= 1)
+        if (unique <= 1)
             score++;
         double avgAccuracy = samples.Count == 0 ? 0 : samples.Average(x => x.Accuracy);
         // An average accuracy of exactly 0 is treated as not genuine.
